@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class tohighscores : MonoBehaviour
+{
+
+	// Use this for initialization
+	void Start ()
+    {
+
+	}
+	
+	// Update is called once per frame
+	void Update ()
+    {
+	
+	}
+
+    /// <summary>
+    /// Unity calls this only if this object has a collider.
+    /// </summary>
+    void OnMouseDown()
+    {
+        GameObject selc = Instantiate(sel, transform.position, Quaternion.identity) as GameObject;
+        Application.LoadLevel(3);
+    }
+    public GameObject sel;
+}
