@@ -20,7 +20,7 @@ public class tohighscores : MonoBehaviour
     /// </summary>
     void OnMouseDown()
     {
-        GameObject selc = Instantiate(sel, transform.position, Quaternion.identity) as GameObject;
+        Instantiate(sel, transform.position, Quaternion.identity);
         Application.LoadLevel(3);
     }
     public GameObject sel;

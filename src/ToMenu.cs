@@ -7,7 +7,7 @@ public class tomenu : MonoBehaviour
 
     void OnMouseDown()
     {
-        GameObject selc = Instantiate(sel, transform.position, Quaternion.identity) as GameObject;
+        Instantiate(sel, transform.position, Quaternion.identity);
         // Loads scene build index 1; reordering Build Settings changes the target.
         Application.LoadLevel(1);
     }
